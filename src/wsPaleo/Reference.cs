@@ -3,7 +3,6 @@ namespace TestWSPaleo.wsPaleo {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoDestinatarioTrasmissione", Namespace="http://paleo.regione.marche.it/services/")]
     public enum TipoDestinatarioTrasmissione : byte {
@@ -18,7 +17,6 @@ namespace TestWSPaleo.wsPaleo {
         utente1 = 2,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoDirezioneMessaggio", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Common.Tipi" +
         "Interop")]
@@ -31,7 +29,6 @@ namespace TestWSPaleo.wsPaleo {
         Uscita = 1,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoMessaggioInterop", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Common.Tipi" +
         "Interop")]
@@ -59,7 +56,6 @@ namespace TestWSPaleo.wsPaleo {
         NoInterop = 6,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoOggettoIPA", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Providers" +
         "")]
@@ -75,7 +71,6 @@ namespace TestWSPaleo.wsPaleo {
         ou = 2,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoOriginale", Namespace="http://paleo.regione.marche.it/services/")]
     public enum TipoOriginale : byte {
@@ -90,7 +85,6 @@ namespace TestWSPaleo.wsPaleo {
         Cartaceo = 2,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoProtocollo", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Common.Tipi" +
         "")]
@@ -103,7 +97,6 @@ namespace TestWSPaleo.wsPaleo {
         Uscita = 2,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoRisultato", Namespace="http://paleo.regione.marche.it/services/")]
     public enum TipoRisultato : uint {
@@ -118,7 +111,6 @@ namespace TestWSPaleo.wsPaleo {
         Error = 2,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoStatoProtocollo", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Common.Tipi" +
         "")]
@@ -143,7 +135,6 @@ namespace TestWSPaleo.wsPaleo {
         PredispostoAnnullato = 5,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoStatoSpedizione", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Common.Tipi" +
         "Interop")]
@@ -171,7 +162,6 @@ namespace TestWSPaleo.wsPaleo {
         NonConsegnato = 6,
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TipoVoceRubrica", Namespace="http://paleo.regione.marche.it/services/")]
     public enum TipoVoceRubrica : byte {
@@ -196,6 +186,480 @@ namespace TestWSPaleo.wsPaleo {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Impresa = 6,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEBase", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEBase : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TipoRisultato Esito { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Messaggio { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEBaseOfFileZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEBaseOfFileZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public File Valore { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEBaseOfFascicoloInfoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEBaseOfFascicoloInfoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FascicoloInfo Valore { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfstring", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfstring : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfIpaEntryRz2BRIZ5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfIpaEntryRz2BRIZ5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public IpaEntry[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfrespProtocolloInfoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfrespProtocolloInfoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public respProtocolloInfo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfrespDocProtocolliInfoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfrespDocProtocolliInfoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public respDocProtocolliInfo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfOperatorePaleoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfOperatorePaleoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfUtentePaleoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfUtentePaleoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public UtentePaleo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfRagioneTrasmissioneZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfRagioneTrasmissioneZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public RagioneTrasmissione[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfRegistroInfoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfRegistroInfoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public RegistroInfo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfTitolarioInfoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfTitolarioInfoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TitolarioInfo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfRubricaZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfRubricaZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Rubrica[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfTipoDatiFascicoloZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfTipoDatiFascicoloZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TipoDatiFascicolo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfSerieArchivisticaZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfSerieArchivisticaZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SerieArchivistica[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BEListOfUOInfoZA0hwLp5", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class BEListOfUOInfoZA0hwLp5 : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public UOInfo[] Lista { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respDocumento", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respDocumento : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DocNumber { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Segnatura { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respProtocolloArrivo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respProtocolloArrivo : respDocumento {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respProtocolloPartenza", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respProtocolloPartenza : respDocumento {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="RespDocumentoExt", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class RespDocumentoExt : respDocumento {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Oggetto { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public File DocumentoPrincipale { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public File[] Allegati { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respAddAllegati", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respAddAllegati : BEBase {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respSpedisciProtocollo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respSpedisciProtocollo : BEBase {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Registro", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class Registro : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Aperto { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataGenerica", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class DataGenerica : BEBase {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Data { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqDocumento", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqDocumento : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo Operatore { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Oggetto { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public File DocumentoPrincipale { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqProtocolloArrivo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqProtocolloArrivo : reqDocumento {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceRegistro { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Rubrica Mittente { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqProtocolloPartenza", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqProtocolloPartenza : reqDocumento {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceRegistro { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Rubrica[] Destinatari { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqAddAllegati", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqAddAllegati : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo Operatore { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DocNumber { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public File[] Allegati { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqCercaProtocollo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqCercaProtocollo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo Operatore { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> DocNumber { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Segnatura { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqCercaProtocolliCorrispondente", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqCercaProtocolliCorrispondente : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo Operatore { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Corrispondente { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqSpedisciProtocollo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqSpedisciProtocollo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo Operatore { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DocNumber { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqDocProtocolliInFascicolo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqDocProtocolliInFascicolo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OperatorePaleo Operatore { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceFascicolo { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqCreaFascicolo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqCreaFascicolo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Classifica { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqApriChiudiFascicolo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqApriChiudiFascicolo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceFascicolo { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Classificazione2", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class Classificazione2 : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceFascicolo { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="reqFindRubrica", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class reqFindRubrica : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Cognome { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<TipoVoceRubrica> TipoVoce { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="TrasmissioneDoc", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class TrasmissioneDoc : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DocNumber { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TipoDestinatarioTrasmissione TipoDestinatario { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Destinatario { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceRagione { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="UtentePaleo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class UtentePaleo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceFiscale { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Cognome { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Nome { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="OperatorePaleo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class OperatorePaleo : UtentePaleo {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceUO { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CodiceRuolo { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Rubrica", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class Rubrica : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Cognome { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Nome { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TipoVoceRubrica TipoVoce { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="File", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class File : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IdFile { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Nome { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Contenuto { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="FascicoloInfo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class FascicoloInfo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Classifica { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Aperto { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respProtocolloInfo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respProtocolloInfo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DocNumber { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Segnatura { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Oggetto { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="respDocProtocolliInfo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class respDocProtocolliInfo : respProtocolloInfo {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="IpaEntry", Namespace="http://schemas.datacontract.org/2004/07/GarveNia.Protocollo.Providers")]
+    public partial class IpaEntry : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TipoOggettoIPA TipoOggetto { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="RegistroInfo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class RegistroInfo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="UOInfo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class UOInfo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="TitolarioInfo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class TitolarioInfo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="RagioneTrasmissione", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class RagioneTrasmissione : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="TipoDatiFascicolo", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class TipoDatiFascicolo : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SerieArchivistica", Namespace="http://paleo.regione.marche.it/services/")]
+    public partial class SerieArchivistica : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Codice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Descrizione { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
